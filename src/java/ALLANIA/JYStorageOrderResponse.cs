@@ -1,0 +1,14 @@
+using System;
+
+namespace ALLANIA
+{
+    /// <summary>
+    /// 巨益OMS对外接口数据返回类_入库单Response
+    /// <see cref="JYStorageOrderResponse"/> 
+    /// <description>巨益OMS对外API数据返回对象</description>
+    /// </summary>
+    [Serializable()]
+    public class JYStorageOrderResponse : JYResponse
+    {
+    }
+}
