@@ -1,7 +1,6 @@
 using System;
 
 using F100JYCommon.Utils;
-using F100JYCommon.Enums;
 using F100JYCommon.Interface;
 using F100JYCommon.Exceptions;
 

@@ -5,7 +5,6 @@ using ALLANIA;
 using ALLANIA.Const;
 using ALLANIA.Client;
 
-using F100JYCommon.Enums;
 using F100JYCommon.Utils;
 using F100JYCommon.Interface;
 using F100JYCommon.Exceptions;

@@ -1,0 +1,9 @@
+namespace F100JYCommon.Interface
+{
+    /// <summary>
+    /// 请求接口
+    /// </summary>
+    public interface IRequest
+    {
+    }
+}
