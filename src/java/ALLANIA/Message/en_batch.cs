@@ -24,14 +24,14 @@ namespace ALLANIA.Message
         /// <summary>
         /// 数量
         /// </summary>
-        private int? eq;
+        private int? eqty;
         /// <summary>
         /// 数量
         /// </summary>
         public int? qty
         {
-            get { return this.eq; }
-            set { this.eq = value; }
+            get { return this.eqty; }
+            set { this.eqty = value; }
         }
         /// <summary>
         /// 生产时间
