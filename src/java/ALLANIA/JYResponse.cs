@@ -60,8 +60,7 @@ namespace ALLANIA
 
         public string GetErrMsg()
         {
-            string errMsg = string.Format("(错误代码：{0}，状态代码：{1}，响应消息：{2})", errorCode, status, message);
-            return errMsg;
+            return string.Format("(错误代码：{0}，状态代码：{1}，响应消息：{2})", errorCode, status, message);
         }
 
         /// <summary>

@@ -85,8 +85,7 @@ namespace ALLANIA.Client
         private static long ConvertDateTimeToInt(System.DateTime time)
         {
             System.DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1, 0, 0, 0, 0));
-            long t = (time.Ticks - startTime.Ticks) / 10000;
-            return t;
+            return (time.Ticks - startTime.Ticks) / TimeSpan.TicksPerMillisecond;
         }
     }
 }
